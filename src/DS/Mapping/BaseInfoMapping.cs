@@ -6,10 +6,6 @@ namespace UploadVisitor.DS.Mapping
 	{
 		public static string GetBaseinfoById(string id)
 		{
-			if (!File.Exists("baseinfo.txt"))
-			{
-				return null;
-			}
 			foreach (string line in File.ReadAllLines("baseinfo.txt"))
 			{
 				string[] pair = line.Split(new char[] { '=' }, 2);
