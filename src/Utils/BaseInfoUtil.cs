@@ -12,9 +12,7 @@ namespace UploadVisitor.Utils
 			DateTime t;
 			// A missing or unparsable value leaves t at DateTime.MinValue, so this returns false.
 			DateTime.TryParse(baseinfoById, out t);
-			DateTime t2 = t.AddMonths(2);
-			DateTime today = DateTime.Today;
-			return t2 > today;
+			return t.AddMonths(2) > DateTime.Today;
 		}
 
 		public static bool OrderInfoSynOver(string name)
