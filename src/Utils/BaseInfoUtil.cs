@@ -22,11 +22,11 @@ namespace UploadVisitor.Utils
 			{
 				return false;
 			}
-			long t = DateTime.Today.AddDays(-1.0).ToTimeStampMs();
-			long t2;
+			long yesterday = DateTime.Today.AddDays(-1).ToTimeStampMs();
+			long timeStamp;
 			// Needs a millisecond timestamp at or after yesterday's midnight; non-numeric text
 			// counts as not synced.
-			return long.TryParse(baseinfoById.Trim(), out t2) && t2 >= t;
+			return long.TryParse(baseinfoById.Trim(), out timeStamp) && timeStamp >= yesterday;
 		}
 
 		public static DateTime? SynTupianDate(string name)
